@@ -47,11 +47,10 @@ namespace QuasaRio.YsPayment.PaymentV2.Response
             [JsonProperty("source_qr_code_url")]
             public string SourceQrCodeUrl { get; set; } = string.Empty;
             /// <summary>
-            /// Defaults to 0.01 when the reply omits the field, so a missing amount reads as one
-            /// fen, not zero.
+            /// Reads as 0 when the reply omits the field.
             /// </summary>
             [JsonProperty("total_amount")]
-            public decimal TotalAmount { get; set; } = 0.01M;
+            public decimal TotalAmount { get; set; }
             [JsonProperty("account_date")]
             public string AccountDate { get; set; } = string.Empty;
             /// <summary>
